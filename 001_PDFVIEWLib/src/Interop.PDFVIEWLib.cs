@@ -3,6 +3,32 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 namespace PDFVIEWLib
 {
+    /// <summary>
+    /// The control's event dispinterface. Its IID is the one _DPdfviewEvents_EventProvider.Init
+    /// looks up; the control raises no event that this sample handles, so it has no members.
+    /// </summary>
+    [ComImport()]
+    [Guid("BECD7021-851A-4C21-9CD6-BF97DA046B95")]
+    [InterfaceType(2)]
+    [TypeLibType((short)0x1000)]
+    public interface _DPdfviewEvents
+    {
+    }
+    [ComEventInterface(typeof(_DPdfviewEvents), typeof(_DPdfviewEvents_EventProvider))]
+    [TypeLibType((short)16)]
+    [ComVisible(false)]
+    public interface _DPdfviewEvents_Event
+    {
+    }
+    /// <summary>
+    /// The coclass interface: it shares _DPdfview's IID, and creating it creates PdfviewClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("284C477D-342D-41E0-A5D1-8A29E4EFEBA0")]
+    [CoClass(typeof(PdfviewClass))]
+    public interface Pdfview : _DPdfview, _DPdfviewEvents_Event
+    {
+    }
     [TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
     public sealed class _DPdfviewEvents_SinkHelper : _DPdfviewEvents
