@@ -52,7 +52,8 @@ namespace Stubs
 			{
 				opened = PdfDocument.Open(lpszPDFFile, options);
 			}
-			catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is PdfDocumentFormatException || e is PdfDocumentEncryptedException)
+			// PdfPig reports a missing file with InvalidOperationException.
+			catch (Exception e) when (e is InvalidOperationException || e is IOException || e is UnauthorizedAccessException || e is PdfDocumentFormatException || e is PdfDocumentEncryptedException)
 			{
 				return false;
 			}
