@@ -9,13 +9,13 @@ namespace PDFVIEWLib
     /// </summary>
     [ComImport()]
     [Guid("BECD7021-851A-4C21-9CD6-BF97DA046B95")]
-    [InterfaceType(2)]
-    [TypeLibType((short)0x1000)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _DPdfviewEvents
     {
     }
     [ComEventInterface(typeof(_DPdfviewEvents), typeof(_DPdfviewEvents_EventProvider))]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _DPdfviewEvents_Event
     {
@@ -81,13 +81,12 @@ namespace PDFVIEWLib
         }
     }
     /// <summary>
-    /// Zero is ClassInterfaceType.None, so no extra class interface is generated and COM sees only
-    /// the listed interfaces.
+    /// No class interface is generated, so COM sees only the listed interfaces.
     /// </summary>
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("433268D7-2CD4-43E6-AA24-2188672E7252")]
     [ComSourceInterfaces("PDFVIEWLib._DPdfviewEvents\0\0")]
-    [TypeLibType((short)34)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [ComImport()]
     public class PdfviewClass : _DPdfview, Pdfview, _DPdfviewEvents_Event
     {
@@ -238,8 +237,8 @@ namespace PDFVIEWLib
     /// </summary>
     [ComImport()]
     [Guid("284C477D-342D-41E0-A5D1-8A29E4EFEBA0")]
-    [InterfaceType(2)]
-    [TypeLibType((short)0x1010)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _DPdfview
     {
         [DispId(1)]
