@@ -478,9 +478,7 @@ namespace AxPDFVIEWLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentZoom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The control's zoom value is cast to float so this method returns the same type that
-            // Zoom accepts.
-            float returnValue = ((float)(this.ocx.GetCurrentZoom()));
+            float returnValue = this.ocx.GetCurrentZoom();
             return returnValue;
         }
 

@@ -61,7 +61,7 @@ namespace PDFVIEWLib
             // rather than leaving pCP null.
             Guid g1 = new Guid(new byte[]{ 33, 112, 205, 190, 26, 133, 33, 76, 156, 214, 191, 151, 218, 4, 107, 149 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g1, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public _DPdfviewEvents_EventProvider(object ConnectionPointContainer)
