@@ -510,7 +510,7 @@ namespace AxPDFVIEWLib
                 // control. The cookie is kept so DetachSink can undo that connection.
                 this.cookie = new System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(PDFVIEWLib._DPdfviewEvents));
             }
-            catch (System.Exception e)
+            catch (System.Exception)
             {
             }
         }
@@ -526,7 +526,7 @@ namespace AxPDFVIEWLib
                 // before assigning the cookie, this call throws, and the catch below absorbs that.
                 this.cookie.Disconnect();
             }
-            catch (System.Exception e)
+            catch (System.Exception)
             {
             }
         }
@@ -543,7 +543,7 @@ namespace AxPDFVIEWLib
                 // call throws InvalidActiveXStateException instead of reaching the control.
                 this.ocx = ((PDFVIEWLib._DPdfview)(this.GetOcx()));
             }
-            catch (System.Exception e)
+            catch (System.Exception)
             {
             }
         }
